@@ -377,9 +377,9 @@ namespace appTIIE
                         listDataToRead04.Clear();
 
                         // The position of each line decides its list: 0–9 go to listDataToRead04,
-                        // 10 to listDataToRead01, 11–15 to listDataToRead02 and 16–29 to
-                        // listDataToRead03. Entries from 30 on are ignored. A 30-line resource
-                        // gives 10, 1, 5 and 14 entries.
+                        // 10 to listDataToRead01, 11–15 to listDataToRead02 and 16–30 to
+                        // listDataToRead03. Entries from 31 on are ignored. A 31-line resource
+                        // gives 10, 1, 5 and 15 entries.
                         for (int i = 0; i < resultDivide.Length; i++)
                         {
                             if (i >= 00)
@@ -392,7 +392,7 @@ namespace appTIIE
                                 if (i <= 15)
                                     listDataToRead02.Add(resultDivide[i]);                             
                             if (i >= 16)
-                                if (i <= 29)
+                                if (i <= 30)
                                     listDataToRead03.Add(resultDivide[i]);   
                         }
 
@@ -468,197 +468,5 @@ namespace appTIIE
             return iResult;
         }
         #endregion
-
-        private System.Windows.Forms.Panel pnlSetupCurrent;
-        private System.Windows.Forms.Label lblSetupCurrent;
-        private System.Windows.Forms.Button btnPage10;
-        private System.Windows.Forms.Button btnPage12;
-        private System.Windows.Forms.Button btnPage09;
-        private System.Windows.Forms.Button btnPage08;
-        private System.Windows.Forms.Button btnPage07;
-        private System.Windows.Forms.Button btnPage06;
-        private System.Windows.Forms.Button btnPage05;
-        private System.Windows.Forms.Button btnPage03;
-        private System.Windows.Forms.Button btnPage04;
-        private System.Windows.Forms.Button btnPage02;
-        private System.Windows.Forms.Button btnPage01;
-        private System.Windows.Forms.PictureBox pbxTotalScreenDVR;
-        private System.Windows.Forms.MenuStrip myMenuStripLite;
-        private System.Windows.Forms.ToolStripMenuItem miMTArquivos;
-        private System.Windows.Forms.ToolStripMenuItem miFileOpen;
-        private System.Windows.Forms.ToolStripMenuItem miFileSave;
-        private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem miFilePrint;
-        private System.Windows.Forms.ToolStripMenuItem miPRFechar;
-        private System.Windows.Forms.ToolStrip myToolStripLite;
-        private System.Windows.Forms.ToolStripButton btnTX;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private System.Windows.Forms.ToolStripButton btnRX;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
-        private System.Windows.Forms.Panel pnlSetupRS485;
-        private System.Windows.Forms.GroupBox gpbPCP;
-        private System.Windows.Forms.Label lblPCP;
-        private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.RadioButton rdbPCAPOff;
-        private System.Windows.Forms.RadioButton rdbPCAPOn;
-        private System.Windows.Forms.GroupBox gpbPTC;
-        private System.Windows.Forms.RadioButton rdbDNP;
-        private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.RadioButton rdbMDB;
-        private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.GroupBox gpbVCS;
-        private System.Windows.Forms.Label label16;
-        private System.Windows.Forms.Label label18;
-        private System.Windows.Forms.ComboBox cmbVCS;
-        private System.Windows.Forms.GroupBox gpbPDD;
-        private System.Windows.Forms.Label lblPDD;
-        private System.Windows.Forms.ComboBox cmbParidade;
-        private System.Windows.Forms.GroupBox gpbERS;
-        private System.Windows.Forms.Label lblERSOff;
-        private System.Windows.Forms.NumericUpDown nudERS;
-        private System.Windows.Forms.Label lblERS;
-        private System.Windows.Forms.GroupBox gpbPSS;
-        private System.Windows.Forms.TextBox txtPassword;
-        private System.Windows.Forms.Label lblSetupRS485;
-        private System.Windows.Forms.Panel pnlID;
-        private System.Windows.Forms.Label lblCodigoProduto;
-        private System.Windows.Forms.Label lblProductCode;
-        private System.Windows.Forms.Label lblVersaoHardware;
-        private System.Windows.Forms.Label lblSerialNumber;
-        private System.Windows.Forms.Label lblNumeroSerie;
-        private System.Windows.Forms.Label lblHardwareVersion;
-        private System.Windows.Forms.Label lblVersaoFirmware;
-        private System.Windows.Forms.Label lblHardware;
-        private System.Windows.Forms.Label lblDataCalibragem;
-        private System.Windows.Forms.Label lblFirmwareVersion;
-        private System.Windows.Forms.Label lblCalibrationDate;
-        private System.Windows.Forms.Label lblHardwareName;
-        private System.Windows.Forms.Label lblID;
-        private System.Windows.Forms.GroupBox gpbOF7;
-        private System.Windows.Forms.NumericUpDown nudOffsetCurrent;
-        private System.Windows.Forms.Label lblOF7Corrente;
-        private System.Windows.Forms.Label lblMinuto01;
-        private System.Windows.Forms.NumericUpDown nudOffsetReadVoltage;
-        private System.Windows.Forms.Label lblOF7Leitura;
-        private System.Windows.Forms.Panel pnlStatus;
-        private System.Windows.Forms.PictureBox pbxSTT;
-        private System.Windows.Forms.TextBox txtResult;
-        private System.Windows.Forms.Label lblStatusAtual;
-        private System.Windows.Forms.PictureBox pbxButtonSideLeftFix;
-        private System.Windows.Forms.PictureBox pbxButtonSideBottomFix;
-        private System.Windows.Forms.PictureBox pbxButtonSideTopFix;
-        private System.Windows.Forms.PictureBox pbxButtonSideLeft;
-        private System.Windows.Forms.PictureBox pbxButtonSideBottom;
-        private System.Windows.Forms.PictureBox pbxButtonSideTop;
-        private System.IO.Ports.SerialPort mySerialPort;
-        private System.Windows.Forms.StatusStrip myStatusStrip;
-        private System.Windows.Forms.ToolStripStatusLabel tsslblVersion;
-        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel2;
-        private System.Windows.Forms.ToolStripStatusLabel tsslblClock;
-        private System.Windows.Forms.Timer myTimer;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
-        private System.Windows.Forms.ToolStripMenuItem miIdiomas;
-        private System.Windows.Forms.ToolStripMenuItem miPortugues;
-        private System.Windows.Forms.ToolStripMenuItem miEspanhol;
-        private System.Windows.Forms.ToolStripMenuItem miIngles;
-        private System.Windows.Forms.ToolStripButton btnPassword;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
-        private System.Windows.Forms.ToolTip myToolTip;
-        private System.Windows.Forms.Panel pnlFlagUSA;
-        private System.Windows.Forms.Panel pnlFlagSpain;
-        private System.Windows.Forms.Panel pnlFlagBrazil;
-        private System.Windows.Forms.Label lblResults;
-        private System.Windows.Forms.ListBox myListBox;
-        private System.Windows.Forms.Panel pnlSetupActivation;
-        private System.Windows.Forms.Label label12;
-        private System.Windows.Forms.Label lblSettingActivation;
-        private System.Windows.Forms.GroupBox gpbDACS;
-        private System.Windows.Forms.PictureBox pbxDACS;
-        private System.Windows.Forms.Label lblDACS;
-        private System.Windows.Forms.NumericUpDown nudDACS;
-        private System.Windows.Forms.GroupBox gpbTAD;
-        private System.Windows.Forms.PictureBox pbxTAD;
-        private System.Windows.Forms.Label lblTAD;
-        private System.Windows.Forms.Label lblTADUnit;
-        private System.Windows.Forms.NumericUpDown nudTAD;
-        private System.Windows.Forms.GroupBox gpbAA;
-        private System.Windows.Forms.PictureBox pbxALM;
-        private System.Windows.Forms.Panel gpbOnOffAL1SEN2;
-        private System.Windows.Forms.RadioButton rdbOffAL1SEN2;
-        private System.Windows.Forms.RadioButton rdbOnAL1SEN2;
-        private System.Windows.Forms.Label lblAL1SEN2;
-        private System.Windows.Forms.Panel gpbOnOffAL1SEN1;
-        private System.Windows.Forms.RadioButton rdbOffAL1SEN1;
-        private System.Windows.Forms.RadioButton rdbOnAL1SEN1;
-        private System.Windows.Forms.Label lblAL1SEN1;
-        private System.Windows.Forms.PictureBox pbxPCP;
-        private System.Windows.Forms.PictureBox pbxPTC;
-        private System.Windows.Forms.PictureBox pbxVCS;
-        private System.Windows.Forms.PictureBox pbxPDD;
-        private System.Windows.Forms.PictureBox pbxERS;
-        private System.Windows.Forms.PictureBox pbxPSS;
-        private System.Windows.Forms.ToolStrip tsStatus;
-        private System.Windows.Forms.ToolStripButton tsbStatusRun;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
-        private System.Windows.Forms.ToolStripButton tsbStatusResetTemperature;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
-        private System.Windows.Forms.ToolStripButton tsbStatusResetAlarm1;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
-        private System.Windows.Forms.ToolStripButton tsbStatusResetAlarm2;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
-        private System.Windows.Forms.ToolStripButton tsbStatusResetFault;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
-        private System.Windows.Forms.ToolStripButton tsbStatusFileSave;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
-        private System.Windows.Forms.ToolStripButton tsbStatusPrint;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator10;
-        private System.Windows.Forms.ToolStripButton tsbStatusSendEmail;
-        private System.Windows.Forms.Panel pnlTest;
-        private System.Windows.Forms.PictureBox pbxOF7;
-        private System.Windows.Forms.GroupBox gpbStart;
-        private System.Windows.Forms.PictureBox pbxStarts;
-        private System.Windows.Forms.NumericUpDown nudStart;
-        private System.Windows.Forms.Label lblStart;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.GroupBox gpbKeyOperation;
-        private System.Windows.Forms.PictureBox pbxMFC;
-        private System.Windows.Forms.ComboBox cmbKeyOperation;
-        private System.Windows.Forms.GroupBox gpbBufferBurst;
-        private System.Windows.Forms.PictureBox pbxCAEB;
-        private System.Windows.Forms.ComboBox cmbBufferOverflow;
-        private System.Windows.Forms.GroupBox gpbReadCurrentMode;
-        private System.Windows.Forms.PictureBox pbxMLC;
-        private System.Windows.Forms.ComboBox cmbReadCurrentMode;
-        private System.Windows.Forms.GroupBox gpbHourMeterEngine;
-        private System.Windows.Forms.Label lblHourMeterEngineSeconds;
-        private System.Windows.Forms.NumericUpDown nudHorimetroS;
-        private System.Windows.Forms.Label lblHourMeterEngineMinutes;
-        private System.Windows.Forms.Label lblHourMeterEngineDays;
-        private System.Windows.Forms.Label lblHourMeterEngineHours;
-        private System.Windows.Forms.NumericUpDown nudHorimetroM;
-        private System.Windows.Forms.NumericUpDown nudHorimetroH;
-        private System.Windows.Forms.NumericUpDown nudHorimetroD;
-        private System.Windows.Forms.PictureBox pbxHM;
-        private System.Windows.Forms.GroupBox gpbLAR;
-        private System.Windows.Forms.PictureBox pbxLAR;
-        private System.Windows.Forms.Panel pnlLAR_Fault;
-        private System.Windows.Forms.RadioButton rdbLAR_N0Fault;
-        private System.Windows.Forms.RadioButton rdbLAR_I1Fault;
-        private System.Windows.Forms.Panel pnlLAR_AL2;
-        private System.Windows.Forms.RadioButton rdbLAR_N0AL2;
-        private System.Windows.Forms.RadioButton rdbLAR_I1AL2;
-        private System.Windows.Forms.Label lblLAR_Fault;
-        private System.Windows.Forms.Label lblLAR_AL2;
-        private System.Windows.Forms.Label lblLAR_AL1;
-        private System.Windows.Forms.Panel pnlLAR_AL1;
-        private System.Windows.Forms.RadioButton rdbLAR_N0AL1;
-        private System.Windows.Forms.RadioButton rdbLAR_I1AL1;
-        private System.Windows.Forms.GroupBox gpbKeyActivition;
-        private System.Windows.Forms.PictureBox pbxLAC;
-        private System.Windows.Forms.Panel panel3;
-        private System.Windows.Forms.RadioButton rdbLAC_Open;
-        private System.Windows.Forms.RadioButton rdbLAC_Close;
-        private System.Windows.Forms.Label lblLAC;
-        private System.ComponentModel.IContainer components = null;
     }
 }

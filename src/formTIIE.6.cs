@@ -1274,6 +1274,10 @@ namespace appTIIE
             this.lblStatusAtual.ForeColor = System.Drawing.SystemColors.Window;
             this.lblStatusAtual.Name = "lblStatusAtual";
             // 
+            // mySerialPort
+            // 
+            this.mySerialPort.ReadTimeout = 500;
+            // 
             // myStatusStrip
             // 
             this.myStatusStrip.BackColor = System.Drawing.Color.Transparent;
@@ -2073,6 +2077,7 @@ namespace appTIIE
             this.Controls.Add(this.btnPage01);
             this.Controls.Add(this.pbxTotalScreenDVR);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.KeyPreview = true;
             this.Name = "FormTIIE";
             this.Load += new System.EventHandler(this.FormTIIE_Load);
             this.Shown += new System.EventHandler(this.FormTIIE_Shown);
