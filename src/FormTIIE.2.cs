@@ -612,9 +612,8 @@ namespace appTIIE
 
                     //Nesta oportunidade varre todas as portas novamente
                     Cursor.Current = Cursors.WaitCursor;
-                    // sPort is overwritten with each port in turn. After the loop it holds the
-                    // last port probed unless the loop breaks, and makeConnectionTX always uses
-                    // it.
+                    // sPort is overwritten with each port in turn. The loop stops at the port
+                    // where the board answered, so sPort keeps it for makeConnectionTX.
                     foreach (string sp in SerialPort.GetPortNames()) //Agora nao tem mais timer tambem, aqui temos 2 portas
                     {
                         iComando = 0;
@@ -673,6 +672,7 @@ namespace appTIIE
                                 bAlreadyIdentified = true;
                                 makeIdentificationPanel();
                             }
+                            break;
                         }
                     }
                     Cursor.Current = Cursors.Default;
@@ -725,6 +725,9 @@ namespace appTIIE
         private int makeConnectionTX()
         {
             int iVerify = 0;
+            // A port left open by an earlier failed exchange is closed, as PortName cannot change
+            // while it is open.
+            if (mySerialPort.IsOpen) mySerialPort.Close();
             mySerialPort.PortName = sPort;
 
             //Ativa esse trecho com NumeroSerial: -1 pra TESTAR os acessos
@@ -778,6 +781,7 @@ namespace appTIIE
                                 if(IEquipamento == 83)
                                 {
                                     iVerify = 1;
+                                    bVerifyPack[3] = true;
                                     break;
                                 }
                             }

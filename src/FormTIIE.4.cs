@@ -22,6 +22,7 @@ namespace appTIIE
     {
         private void btnPassword_Click(object sender, EventArgs e)
         {
+            iComando = 0x6B;
             FormPasswordChange fpc = new FormPasswordChange();
 
             fpc.SPassword = sPasswordSave;

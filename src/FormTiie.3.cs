@@ -22,6 +22,14 @@ namespace appTIIE
         {
             Cursor.Current = Cursors.WaitCursor;
 
+            /* Placa ainda nao identificada: a varredura das portas a procura, le os pacotes e
+               preenche os controles por btnRX_Click("FeedDatas") */
+            if (!bAlreadyIdentified && (sender == btnRX || sender.ToString() == "RX:SERIAL"))
+            {
+                makeSettingPortCOM(sender, e);
+                if (bAlreadyIdentified) return;
+            }
+
             /**********************************/
             /* Tratamento para botao Transmitir */
             if (sender.GetType() == typeof(System.Windows.Forms.ToolStripButton))
