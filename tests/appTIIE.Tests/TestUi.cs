@@ -73,6 +73,12 @@ namespace appTIIE.Tests
             throw new TimeoutException("no such window opened");
         }
 
+        public static void Until(Func<bool> condition)
+        {
+            for (int i = 0; i < 100 && !Call(condition); i++) Thread.Sleep(100);
+            Assert.True(Call(condition));
+        }
+
         /// <summary>Closes the next message box with OK and returns its text.</summary>
         public static string AnswerMessageBox()
         {
@@ -128,13 +134,14 @@ namespace appTIIE.Tests
         public readonly FormTIIE Form;
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "appTIIE-tests", Guid.NewGuid().ToString("N"));
 
+        /// <summary>A null language keeps the choice saved in the registry.</summary>
         public App(int iModoExecucao, string sLanguage = "1")
         {
             Directory.CreateDirectory(Folder);
             using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\appTIIE"))
             {
                 key.SetValue("Path", Folder);
-                key.SetValue("LanguageNumberTIIE", sLanguage);
+                if (sLanguage != null) key.SetValue("LanguageNumberTIIE", sLanguage);
             }
             // The start may open a message box: the call that shows the window is not waited for.
             FormTIIE form = null;
