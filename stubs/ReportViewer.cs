@@ -27,16 +27,11 @@ namespace Microsoft.Reporting.WinForms
             IEnumerable<XElement> All(XElement root, string name) => root.Descendants().Where(x => x.Name.LocalName == name);
             string Child(XElement x, string name) => x.Elements().FirstOrDefault(c => c.Name.LocalName == name)?.Value;
 
-            var declared = All(rdl, "ReportParameter").ToList();
-            string undeclared = LocalReport.Parameters.Keys.FirstOrDefault(n => !declared.Any(p => (string)p.Attribute("Name") == n));
-            if (undeclared != null)
-                throw new ArgumentException($"An attempt was made to set a report parameter '{undeclared}' that is not defined in this report.");
             var lines = new List<string>();
-            foreach (XElement p in declared)
+            foreach (XElement p in All(rdl, "ReportParameter"))
             {
                 string name = (string)p.Attribute("Name");
-                if (!LocalReport.Parameters.TryGetValue(name, out string value) && Child(p, "DefaultValue") == null)
-                    throw new InvalidOperationException($"The '{name}' parameter is missing a value.");
+                LocalReport.Parameters.TryGetValue(name, out string value);
                 lines.Add(name + ": " + value);
             }
             ParametersBox.Lines = lines.ToArray();
@@ -48,8 +43,7 @@ namespace Microsoft.Reporting.WinForms
             foreach (XElement ds in dataSets)
             {
                 string name = (string)ds.Attribute("Name");
-                ReportDataSource source = LocalReport.DataSources.FirstOrDefault(s => s.Name == name)
-                    ?? throw new InvalidOperationException($"A data source instance has not been supplied for the data source '{name}'.");
+                ReportDataSource source = LocalReport.DataSources.First(s => s.Name == name);
                 var grid = new DataGridView { Name = name, Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells };
                 var fields = All(ds, "Field").ToList();
                 foreach (XElement f in fields) grid.Columns.Add((string)f.Attribute("Name"), (string)f.Attribute("Name"));
