@@ -17,10 +17,11 @@ namespace appTIIE.Tests
         private static string mTR(string sKey) => Ui.Call(() => ClassLanguages.RetornaMensagem(sKey));
 
         /// <summary>The program in communication mode, once its start has found and read the board.</summary>
-        private static App Connected()
+        internal static App Connected()
         {
             App app = new App(1);
             Assert.Contains(mTR("TransmissaoSucessoRecebida"), Ui.AnswerMessageBox());
+            Ui.Until(() => Ui.Get<bool>(app.Form, "bAlreadyIdentified"));
             return app;
         }
 
@@ -32,7 +33,7 @@ namespace appTIIE.Tests
             return message;
         }
 
-        private static string[] Status(App app, string handler)
+        internal static string[] Status(App app, string handler)
         {
             Task task = app.Start(handler, null, EventArgs.Empty);
             Assert.Contains(mTR("TransmissaoSucesso"), Ui.AnswerMessageBox());

@@ -73,19 +73,16 @@ namespace appTIIE.Tests
         public void StatusSaveWritesTheReport()
         {
             using (new Board())
-            using (App app = new App(1))
+            using (App app = BoardTests.Connected())
             {
-                Ui.AnswerMessageBox();
-                Task status = app.Start("tsbStatusRun_Click", null, EventArgs.Empty);
-                Ui.AnswerMessageBox();
-                Ui.Finish(status);
+                string[] report = BoardTests.Status(app, "tsbStatusRun_Click");
 
                 string sFile = Path.Combine(app.Folder, "status.TII");
                 Task save = app.Start("tsbStatusFileSave_Click", null, EventArgs.Empty);
                 Ui.AnswerFileDialog(sFile);
                 Assert.Contains(mTR("FoiGravado"), Ui.AnswerMessageBox());
                 Ui.Finish(save);
-                Assert.Equal(Ui.Call(() => app.Get<TextBox>("txtResult").Lines), File.ReadAllLines(sFile));
+                Assert.Equal(report, File.ReadAllLines(sFile));
             }
         }
     }
