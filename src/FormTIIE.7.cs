@@ -110,10 +110,6 @@ namespace appTIIE
         {
             try
             {
-                if (!mySerialPort.IsOpen)
-                    mySerialPort.Open();
-                mySerialPort.DiscardInBuffer();
-
                 int[] iPacote = { 0xC8, iComando, 2, iEquipamento, iDado, 0, 0x80 };
                 iPacote[5] = CalcCRC(iPacote, 5);
                 makeWritePacket(iPacote, iPacote.Length);
@@ -145,15 +141,17 @@ namespace appTIIE
             }
             byteTX[n] = CalcCRC(byteTX, n);
             byteTX[n + 1] = 0x80;
-
-            if (!mySerialPort.IsOpen)
-                mySerialPort.Open();
-            mySerialPort.DiscardInBuffer();
             makeWritePacket(byteTX, n + 2);
         }
 
+        /// <summary>
+        /// Opens the port if needed, drops any unread reply and writes the first iTamanho bytes.
+        /// </summary>
         private void makeWritePacket(int[] iPacote, int iTamanho)
         {
+            if (!mySerialPort.IsOpen)
+                mySerialPort.Open();
+            mySerialPort.DiscardInBuffer();
             byte[] bPacote = new byte[iTamanho];
             for (int i = 0; i < iTamanho; i++) bPacote[i] = Convert.ToByte(iPacote[i]);
             mySerialPort.Write(bPacote, 0, iTamanho);
