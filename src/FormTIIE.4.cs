@@ -317,8 +317,10 @@ namespace appTIIE
         {
             // Only item 0 is translated, so the list must already have at least one item. All
             // other entries are kept as they are.
+            int iSelected = cmbVCS.SelectedIndex;
             cmbVCS.Items.RemoveAt(0);
             cmbVCS.Items.Insert(0, mTR("Automatico"));
+            cmbVCS.SelectedIndex = iSelected;
 
             // The selection index is saved and restored across the rebuild. Item order must stay
             // None, Even, Odd for the index to keep its meaning.

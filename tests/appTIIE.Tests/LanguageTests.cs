@@ -37,12 +37,14 @@ namespace appTIIE.Tests
             using (App app = new App(0))
             {
                 AssertLanguage(app, "pt-BR");
+                int iBaudRate = Ui.Call(() => app.Get<ComboBox>("cmbVCS").SelectedIndex);
                 app.Run("miEspanhol_Click", null, EventArgs.Empty);
                 AssertLanguage(app, "es-ES");
                 Assert.Equal("2", Saved());
                 app.Run("pnlFlagUSA_Click", null, EventArgs.Empty);
                 AssertLanguage(app, "en-US");
                 Assert.Equal("3", Saved());
+                Assert.Equal(iBaudRate, Ui.Call(() => app.Get<ComboBox>("cmbVCS").SelectedIndex));
             }
             using (App app = new App(0, null))
             {
