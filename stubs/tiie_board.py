@@ -12,6 +12,7 @@ import os
 import signal
 import subprocess
 import sys
+import termios
 import time
 import tty
 
@@ -148,7 +149,7 @@ def main():
                 sys.exit("socat did not start")
             time.sleep(0.05)
         fd = os.open(private, os.O_RDWR | os.O_NOCTTY)
-        tty.setraw(fd)
+        tty.setraw(fd, termios.TCSANOW)  # no flush: keep a request that came before this open
         print("TIIE board stand-in on %s" % args.link, flush=True)
         try:
             serve(fd)
