@@ -153,11 +153,11 @@ namespace appTIIE
                     dRx = (Decimal)Convert.ToInt16(listDataToRead02[2]);
                     dRx = (dRx >= Decimal.Zero && dRx <= 9999) ? dRx : Decimal.Zero;
                     nudHorimetroD.Value = dRx;
-                    dRx = (Decimal)Convert.ToInt16(listDataToRead02[3]);
+                    dRx = (Decimal)Convert.ToUInt16(listDataToRead02[3]);
                     dRx = (dRx >= Decimal.Zero && dRx <= 65635) ? dRx : Decimal.Zero;
                     nudDACS.Value = dRx;
 
-                    txtPassword.Text = Convert.ToInt16(listDataToRead02[4]).ToString();
+                    txtPassword.Text = Convert.ToUInt16(listDataToRead02[4]).ToString();
                     sPasswordSave = txtPassword.Text;
                 }
 

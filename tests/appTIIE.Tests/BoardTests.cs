@@ -84,6 +84,7 @@ namespace appTIIE.Tests
                 {
                     app.Get<NumericUpDown>("nudStart").Value = 1234;
                     app.Get<NumericUpDown>("nudOffsetCurrent").Value = -0.5m;
+                    app.Get<NumericUpDown>("nudDACS").Value = 40000;
                     app.Get<RadioButton>("rdbLAC_Open").Checked = true;
                 });
                 string sTxView = Path.Combine(app.Folder, "TIIE", "TIIETxView.txt");
@@ -118,6 +119,7 @@ namespace appTIIE.Tests
                 Receive(app);
                 Assert.Equal(1234m, app.Value("nudStart"));
                 Assert.Equal(-0.5m, app.Value("nudOffsetCurrent"));
+                Assert.Equal(40000m, app.Value("nudDACS"));
                 Assert.True(app.Checked("rdbLAC_Open"));
             }
         }
