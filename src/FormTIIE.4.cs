@@ -500,6 +500,7 @@ namespace appTIIE
                             bVerifyPack[0] = true;
                             bVerifyPack[1] = true;
                             bVerifyPack[2] = true;
+                            bVerifyPack[3] = true;
 
                             btnRX_Click(sender, e);
                         }

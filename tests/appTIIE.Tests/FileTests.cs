@@ -70,6 +70,19 @@ namespace appTIIE.Tests
         }
 
         [Fact]
+        public void AFileOpensInCommunicationModeWithNoBoard()
+        {
+            using (App app = new App(1))
+            {
+                Assert.Contains(mTR("NenhumSucesso"), Ui.AnswerMessageBox());
+                string sFile = Path.Combine(app.Folder, "defaults.TII");
+                File.WriteAllLines(sFile, new[] { "83", "10/10/2024", "1.0", "1.1", "1001", "12000", "0", "0", "0", "0", "4321" }.Concat(Enumerable.Repeat("1", 20)));
+                Open(app, sFile, mTR("TransmissaoSucessoRecebida"));
+                Assert.Equal(4321m, app.Value("nudStart"));
+            }
+        }
+
+        [Fact]
         public void StatusSaveWritesTheReport()
         {
             using (new Board())
