@@ -302,7 +302,7 @@ namespace appTIIE
             if (sSoftwareVersion == "2.0")
             {
                 // Start count taken straight from block 1, line 0. A negative value is shown as 0.
-                dNumeric = Convert.ToInt16(listDataToRead01[0]) - 0;
+                dNumeric = Convert.ToInt64(listDataToRead01[0]) - 0;
                 dNumeric = (dNumeric >= 0 && dNumeric <= 4294967294) ? dNumeric : 0;
                 nudStart.Value = dNumeric;
             }
@@ -318,7 +318,7 @@ namespace appTIIE
                 //db 1000 a -1000
                 dNumeric = Convert.ToInt16(listDataToRead02[0]) - 1000;
                 dNumeric = (dNumeric >= -1000 && dNumeric <= 1000) ? dNumeric : 1000;
-                nudStart.Value = dNumeric;
+                nudOffsetCurrent.Value = dNumeric;
 
                 //SIGNED 16 -> -10 --> -110
                 //SIGNED 16 10 --> 110
@@ -333,12 +333,12 @@ namespace appTIIE
                 nudHorimetroD.Value = dNumeric;
 
                 //UNSIGNED 16
-                dNumeric = Convert.ToInt16(listDataToRead02[3]);
+                dNumeric = Convert.ToUInt16(listDataToRead02[3]);
                 dNumeric = (dNumeric >= 0 && dNumeric <= 65635) ? dNumeric : 0;
                 nudDACS.Value = dNumeric;
 
                 //UNSIGNED 16
-                txtPassword.Text= Convert.ToInt16(listDataToRead02[4]).ToString();
+                txtPassword.Text= Convert.ToUInt16(listDataToRead02[4]).ToString();
                 sPasswordSave= txtPassword.Text;
             }
 
@@ -362,7 +362,7 @@ namespace appTIIE
                 cmbReadCurrentMode.SelectedIndex = Convert.ToInt16(listDataToRead03[2]);
 
                 //UNSIGNED 16
-                dNumeric = Convert.ToInt16(listDataToRead02[3]);
+                dNumeric = Convert.ToInt16(listDataToRead03[3]);
                 dNumeric = ((dNumeric >= 0) && (dNumeric <= 65635)) ? dNumeric : 0;
                 nudTAD.Value = dNumeric;
 
