@@ -410,7 +410,7 @@ namespace appTIIE
                             btnRX_Click(objeto, null);
                         }
                     }
-                    catch { }
+                    catch { throw; }
                 }
                 catch (Exception ex)
                 {
@@ -446,9 +446,9 @@ namespace appTIIE
             {
                 if (iEquipamento == Convert.ToInt16(listDataToRead04[0]))
                 { 
-                    // The date text is parsed with the current culture. The same text can fail or
-                    // give another day on a machine with a different date format.
-                    dCalibragem = Convert.ToDateTime(listDataToRead04[1] + " 00:00:00"); 
+                    // The date text is day/month/year, parsed with the Brazilian format whatever the
+                    // current culture.
+                    dCalibragem = Convert.ToDateTime(listDataToRead04[1] + " 00:00:00", new System.Globalization.CultureInfo("pt-BR")); 
                     sVersaoFirmware = listDataToRead04[2];
                     sVersaoHardware = listDataToRead04[3];
                     // Throws if the serial number is not numeric or does not fit in Int32.
