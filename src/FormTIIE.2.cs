@@ -500,7 +500,7 @@ namespace appTIIE
         private void myTimer_Tick(object sender, EventArgs e)
         {
             ///Cronometro ticircando na horario no menu lateral do frmPrincipal
-            tsslblClock.Text = "|   " + DateTime.Now.ToString("hh:mm:ss");
+            tsslblClock.Text = "|   " + DateTime.Now.ToString("HH:mm:ss");
 
 
             if (bOpacity)

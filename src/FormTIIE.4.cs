@@ -364,10 +364,9 @@ namespace appTIIE
 
             SaveFiles.InitialDirectory = readRegistry("Path") + @"\TIIE";
 
-            // The date is cut from the culture's default string by fixed positions. With a
-            // "dd/MM/yyyy ..." format, "25/03/2024 10:00:00" gives "240325", so the file is
-            // LP240325.TII. Other date formats slice different characters.
-            string sDia = DateTime.Now.ToString().Substring(8, 2) + DateTime.Now.ToString().Substring(3, 2) + DateTime.Now.ToString().Substring(0, 2);
+            // The date is yyMMdd in every culture: 25/03/2024 gives "240325", so the file is
+            // LP240325.TII.
+            string sDia = DateTime.Now.ToString("yyMMdd");
             SaveFiles.FileName = "LP" + sDia + ".TII";
 
             // These commands are read in this order. Their rows make up file lines 10, 11 to 15

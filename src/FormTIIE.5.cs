@@ -25,11 +25,9 @@ namespace appTIIE
 
                 OpenFileDialog1.InitialDirectory = readRegistry("Path") + "\\TIIE";
 
-                string strDtatestString = DateTime.Now.ToString();           
-                // Characters 0-1, 3-4 and 8-9 are taken as day, month and the last two year
-                // digits, so the name is "AD" + yyMMdd only when the current culture formats dates
-                // as dd/MM/yyyy.
-                string MyFileName = "AD" + strDtatestString.Substring(8, 2) + strDtatestString.Substring(3, 2) + strDtatestString.Substring(0, 2); // folow the pattern "AD" + DATE
+                string strDtatestString = DateTime.Now.ToString("yyMMdd");
+                // The name is "AD" + yyMMdd whatever the current culture's date format.
+                string MyFileName = "AD" + strDtatestString; // folow the pattern "AD" + DATE
                 OpenFileDialog1.FileName = MyFileName + ".TII"; // Default file name
 
                 if (OpenFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
