@@ -75,17 +75,17 @@ namespace appTIIE
 
             private void nudStart_MouseDown(object sender, MouseEventArgs e)
             {
-                nudOffsetReadVoltage.Select(0, 10);
+                nudStart.Select(0, 10);
             }
 
             private void nudDACS_MouseDown(object sender, MouseEventArgs e)
             {
-                nudOffsetReadVoltage.Select(0, 6);
+                nudDACS.Select(0, 6);
             }
 
             private void nudTAD_MouseDown(object sender, MouseEventArgs e)
             {
-                nudOffsetReadVoltage.Select(0, 6);
+                nudTAD.Select(0, 6);
             }
 
             private void nudHorimetroD_MouseClick(object sender, MouseEventArgs e)
@@ -95,7 +95,7 @@ namespace appTIIE
 
             private void nudHorimetroD_MouseDown(object sender, MouseEventArgs e)
             {
-                nudOffsetReadVoltage.Select(0, 6);
+                nudHorimetroD.Select(0, 6);
             }
 
             private void nudHorimetroH_MouseClick(object sender, MouseEventArgs e)
@@ -115,17 +115,17 @@ namespace appTIIE
 
             private void nudHorimetroH_MouseDown(object sender, MouseEventArgs e)
             {
-                nudOffsetReadVoltage.Select(0, 6);
+                nudHorimetroH.Select(0, 6);
             }
 
             private void nudHorimetroM_MouseDown(object sender, MouseEventArgs e)
             {
-                nudOffsetReadVoltage.Select(0, 6);
+                nudHorimetroM.Select(0, 6);
             }
 
             private void nudHorimetroS_MouseDown(object sender, MouseEventArgs e)
             {
-                nudOffsetReadVoltage.Select(0, 6);
+                nudHorimetroS.Select(0, 6);
             }
 
             private void tsbStatusPrint_Click(object sender, EventArgs e)
