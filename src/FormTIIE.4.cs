@@ -114,8 +114,6 @@ namespace appTIIE
                                 txtPassword.Text = Convert.ToInt32(Convert.ToString(Convert.ToInt16(lineNumberPorts[1]), 2).PadLeft(8, '0') + Convert.ToString(Convert.ToInt16(lineNumberPorts[2]), 2).PadLeft(8, '0'), 2).ToString();
                                 sPasswordSave = txtPassword.Text;
 
-                                // The port is closed here only on success. On other paths it stays
-                                // as it was after the last attempt.
                                 if (mySerialPort.IsOpen)
                                     mySerialPort.Close();
 
@@ -130,6 +128,10 @@ namespace appTIIE
                         }
                     }
                 }
+
+                // The port is closed also when no attempt got a valid reply.
+                if (mySerialPort.IsOpen)
+                    mySerialPort.Close();
             }
         }
 

@@ -235,11 +235,13 @@ namespace appTIIE
             fPassword.SSenha = sPasswordSave;
             fPassword.IPasswordSize = 4;
             fPassword.ShowDialog();
+            fPassword.Dispose();
             // Sending continues only after the password dialog returns OK. The dialog is given the
             // last password read from the device, with length 4.
             if (fPassword.DialogResult == DialogResult.OK) spSucess.Play(); else return;
 
             Cursor.Current = Cursors.WaitCursor;
+            TextWriter twTX = null;
             try
             {
                 int iTotalMessages = 3;
@@ -250,7 +252,7 @@ namespace appTIIE
                 // The log is truncated per run, like the RX log, and rewritten with the rows of
                 // each part as they are collected.
                 File.WriteAllText(iPathToTextFileTX, string.Empty);
-                TextWriter twTX = new StreamWriter(iPathToTextFileTX, true);
+                twTX = new StreamWriter(iPathToTextFileTX, true);
                 int iCont = 1;
 
                 listDataToRead01.Clear();
@@ -400,9 +402,10 @@ namespace appTIIE
 
             finally
             {
-                // The cursor is reset and the port is closed whether the transmission succeeded,
-                // failed or threw.
+                // The cursor is reset, the log is closed and the port is closed whether the
+                // transmission succeeded, failed or threw.
                 Cursor.Current = Cursors.Default;
+                if (twTX != null) twTX.Close();
                 /* Fecha porta de comunicação */
                 if (mySerialPort.IsOpen) mySerialPort.Close();
             }
