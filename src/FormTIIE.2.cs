@@ -214,10 +214,10 @@ namespace appTIIE
             mTS(rdbOffAL1SEN1, "", "Desabilitado", "");
             mTS(rdbOffAL1SEN2, "", "Desabilitado", "");
             mTS(rdbLAR_I1AL1, "", "Inversa", "");
-            mTS(rdbLAR_I1AL1, "", "Inversa", "");
+            mTS(rdbLAR_I1AL2, "", "Inversa", "");
             mTS(rdbLAR_I1Fault, "", "Inversa", "");
             mTS(rdbLAR_N0AL1, "", "Normal", "");
-            mTS(rdbLAR_N0AL1, "", "Normal", "");
+            mTS(rdbLAR_N0AL2, "", "Normal", "");
             mTS(rdbLAR_N0Fault, "", "Normal", "");
             mTS(rdbLAC_Close, "", "Fechar", "");
             mTS(rdbLAC_Open, "", "Abrir", "");
@@ -646,6 +646,7 @@ namespace appTIIE
                             //Força que bVerifyPack assuma novos dados já como estado falso, para comecar tudo de novo
                             bVerifyPack[0] = false;
                             bVerifyPack[1] = false;
+                            bVerifyPack[2] = false;
 
                             //ID sucesso, caso haja comunicação, faz a Leitura dos Parametros
                             iComando = 2;

@@ -40,6 +40,7 @@ namespace appTIIE
                 {
                     iComando = 2;
                     iLineNumbersForExtraction = 1;
+                    bVerifyPack[0] = false; bVerifyPack[1] = false; bVerifyPack[2] = false;
                     if (makeConnectionTX() == 0) return;
                 }
             }
