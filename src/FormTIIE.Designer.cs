@@ -352,8 +352,8 @@ namespace appTIIE
             0,
             -2147483648});
             this.nudOffsetCurrent.Name = "nudOffsetCurrent";
-            this.nudOffsetCurrent.MouseClick += new System.Windows.Forms.MouseEventHandler(this.nudOffsetSaidaCorrente_MouseClick);
-            this.nudOffsetCurrent.MouseDown += new System.Windows.Forms.MouseEventHandler(this.nudOffsetSaidaCorrente_MouseDown);
+            this.nudOffsetCurrent.MouseClick += new System.Windows.Forms.MouseEventHandler(this.nudOffsetCurrent_MouseClick);
+            this.nudOffsetCurrent.MouseDown += new System.Windows.Forms.MouseEventHandler(this.nudOffsetCurrent_MouseDown);
             // 
             // lblOF7Corrente
             // 
@@ -393,8 +393,8 @@ namespace appTIIE
             0,
             -2147483648});
             this.nudOffsetReadVoltage.Name = "nudOffsetReadVoltage";
-            this.nudOffsetReadVoltage.MouseClick += new System.Windows.Forms.MouseEventHandler(this.nudOffsetLeituraSensor_MouseClick);
-            this.nudOffsetReadVoltage.MouseDown += new System.Windows.Forms.MouseEventHandler(this.nudOffsetLeituraSensor_MouseDown);
+            this.nudOffsetReadVoltage.MouseClick += new System.Windows.Forms.MouseEventHandler(this.nudOffsetReadVoltage_MouseClick);
+            this.nudOffsetReadVoltage.MouseDown += new System.Windows.Forms.MouseEventHandler(this.nudOffsetReadVoltage_MouseDown);
             // 
             // lblOF7Leitura
             // 
@@ -988,7 +988,7 @@ namespace appTIIE
             resources.ApplyResources(this.lblERS, "lblERS");
             this.lblERS.ForeColor = System.Drawing.SystemColors.WindowText;
             this.lblERS.Name = "lblERS";
-            this.lblERS.Click += new System.EventHandler(this.label19_Click);
+            this.lblERS.Click += new System.EventHandler(this.lblERS_Click);
             this.lblERS.MouseHover += new System.EventHandler(this.pnlSetupRS485_MouseHover);
             // 
             // gpbPSS
@@ -1882,7 +1882,7 @@ namespace appTIIE
             0,
             0,
             0});
-            this.nudDACS.MouseClick += new System.Windows.Forms.MouseEventHandler(this.nudTRDA_AL1_MouseClick);
+            this.nudDACS.MouseClick += new System.Windows.Forms.MouseEventHandler(this.nudDACS_MouseClick);
             this.nudDACS.MouseDown += new System.Windows.Forms.MouseEventHandler(this.nudDACS_MouseDown);
             // 
             // gpbTAD
@@ -1934,7 +1934,7 @@ namespace appTIIE
             0,
             0,
             0});
-            this.nudTAD.MouseClick += new System.Windows.Forms.MouseEventHandler(this.nudTRAA_AL1_MouseClick);
+            this.nudTAD.MouseClick += new System.Windows.Forms.MouseEventHandler(this.nudTAD_MouseClick);
             this.nudTAD.MouseDown += new System.Windows.Forms.MouseEventHandler(this.nudTAD_MouseDown);
             // 
             // gpbAA
@@ -2081,7 +2081,7 @@ namespace appTIIE
             this.Name = "FormTIIE";
             this.Load += new System.EventHandler(this.FormTIIE_Load);
             this.Shown += new System.EventHandler(this.FormTIIE_Shown);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormTIIE2v02_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormTIIE_KeyDown);
             this.pnlSetupCurrent.ResumeLayout(false);
             this.gpbOF7.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pbxOF7)).EndInit();

@@ -148,12 +148,12 @@ namespace appTIIE
                 this.makeSelectionAllNud(sender);
             }
             
-            private void nudOffsetLeituraSensor_MouseDown(object sender, MouseEventArgs e)
+            private void nudOffsetReadVoltage_MouseDown(object sender, MouseEventArgs e)
             {
                 this.nudOffsetReadVoltage.Select(0, 6);
             }
 
-            private void nudOffsetSaidaCorrente_MouseDown(object sender, MouseEventArgs e)
+            private void nudOffsetCurrent_MouseDown(object sender, MouseEventArgs e)
             {
                 this.nudOffsetCurrent.Select(0, 6);
             }

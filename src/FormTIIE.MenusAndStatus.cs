@@ -594,7 +594,7 @@ namespace appTIIE
             pbxTotalScreenDVR.Focus();
         }
 
-        private void label19_Click(object sender, EventArgs e)
+        private void lblERS_Click(object sender, EventArgs e)
         {
             pnlSetupRS485.Focus();
         }
@@ -609,17 +609,17 @@ namespace appTIIE
             makeSelectionAllNud(sender);
         }
 
-        private void nudOffsetLeituraSensor_MouseClick(object sender, MouseEventArgs e)
+        private void nudOffsetReadVoltage_MouseClick(object sender, MouseEventArgs e)
         {
             makeSelectionAllNud(sender);
         }
 
-        private void nudOffsetSaidaCorrente_MouseClick(object sender, MouseEventArgs e)
+        private void nudOffsetCurrent_MouseClick(object sender, MouseEventArgs e)
         {
             makeSelectionAllNud(sender);
         }
 
-        private void nudTRAA_AL1_MouseClick(object sender, MouseEventArgs e)
+        private void nudTAD_MouseClick(object sender, MouseEventArgs e)
         {
             makeSelectionAllNud(sender);
         }
@@ -664,7 +664,7 @@ namespace appTIIE
             makeSelectionAllNud(sender);
         }
 
-        private void nudTRDA_AL1_MouseClick(object sender, MouseEventArgs e)
+        private void nudDACS_MouseClick(object sender, MouseEventArgs e)
         {
             makeSelectionAllNud(sender);
         }
@@ -698,7 +698,7 @@ namespace appTIIE
         private void rdbOnAL1SEN2_CheckedChanged(object sender, EventArgs e)
         {
         }
-        private void FormTIIE2v02_KeyDown(object sender, KeyEventArgs e)
+        private void FormTIIE_KeyDown(object sender, KeyEventArgs e)
         {
             // Ctrl+Alt+F3 toggles the debug list and results label.
             if (e.Control && e.Alt && e.KeyCode == Keys.F3)

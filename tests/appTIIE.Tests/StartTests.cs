@@ -28,7 +28,7 @@ namespace appTIIE.Tests
 
                 Func<bool> debugShown = () => Ui.Call(() => app.Get<ListBox>("myListBox").Visible && app.Get<Label>("lblResults").Visible);
                 Assert.False(debugShown());
-                app.Run("FormTIIE2v02_KeyDown", app.Form, new KeyEventArgs(Keys.Control | Keys.Alt | Keys.F3));
+                app.Run("FormTIIE_KeyDown", app.Form, new KeyEventArgs(Keys.Control | Keys.Alt | Keys.F3));
                 Assert.True(debugShown());
                 Ui.Until(() => app.Get<Label>("lblResults").Text.StartsWith("Ports"));
 
