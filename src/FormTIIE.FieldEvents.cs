@@ -9,37 +9,35 @@ namespace appTIIE
     {
             private void tsbStatusFileSave_Click(object sender, EventArgs e)
             {
-                SaveFileDialog OpenFileDialog1 = new SaveFileDialog();
+                SaveFileDialog SaveFile = new SaveFileDialog();
 
-                OpenFileDialog1.Title = mTR("SalvaConfiguracao");
-                OpenFileDialog1.Filter = mTR("ArquivosTII");
-                OpenFileDialog1.FilterIndex = 1;
+                SaveFile.Title = mTR("SalvaConfiguracao");
+                SaveFile.Filter = mTR("ArquivosTII");
+                SaveFile.FilterIndex = 1;
                 // Restores the process's current directory after the dialog closes, so relative
                 // paths elsewhere are unaffected.
-                OpenFileDialog1.RestoreDirectory = true;
+                SaveFile.RestoreDirectory = true;
 
                 // The folder is created before it is used as the dialog's starting directory, so
                 // the dialog opens there even on first use.
                 if (!Directory.Exists(readRegistry("Path") + "\\TIIE"))
                    Directory.CreateDirectory(readRegistry("Path") + "\\TIIE");
 
-                OpenFileDialog1.InitialDirectory = readRegistry("Path") + "\\TIIE";
+                SaveFile.InitialDirectory = readRegistry("Path") + "\\TIIE";
 
-                string strDtatestString = DateTime.Now.ToString("yyMMdd");
                 // The name is "AD" + yyMMdd whatever the current culture's date format.
-                string MyFileName = "AD" + strDtatestString; // folow the pattern "AD" + DATE
-                OpenFileDialog1.FileName = MyFileName + ".TII"; // Default file name
+                SaveFile.FileName = "AD" + DateTime.Now.ToString("yyMMdd") + ".TII"; // Default file name
 
-                if (OpenFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                if (SaveFile.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     // Only an OK result with a non-empty name leads to a write.
-                    if (OpenFileDialog1.FileName != string.Empty)
+                    if (SaveFile.FileName != string.Empty)
                     {
                         // The file is emptied first because the writer below opens in append mode;
                         // otherwise saving over an existing file would keep its old content ahead
                         // of the new lines.
-                        File.WriteAllText(OpenFileDialog1.FileName, string.Empty);
-                        StreamWriter writer = new StreamWriter(OpenFileDialog1.FileName, true);
+                        File.WriteAllText(SaveFile.FileName, string.Empty);
+                        StreamWriter writer = new StreamWriter(SaveFile.FileName, true);
                         for (int i = 0; i < txtResult.Lines.Count(); i++)
                         {
                             // Every line, including the last, ends with CRLF.
@@ -49,9 +47,9 @@ namespace appTIIE
                         string[] tempArray;
                         // The last backslash-separated segment is the bare file name shown in the
                         // message.
-                        tempArray = OpenFileDialog1.FileName.Split('\\');
+                        tempArray = SaveFile.FileName.Split('\\');
                         sMsg = "     " + mTR("OArquivo") + " '" + tempArray[tempArray.Length - 1] + "' " + mTR("FoiGravado") + "... \r\n \r\n";
-                        sMsg += "     O caminho: " + OpenFileDialog1.FileName;
+                        sMsg += "     O caminho: " + SaveFile.FileName;
 
                         System.Windows.Forms.MessageBox.Show(sMsg, mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }

@@ -104,23 +104,23 @@ namespace appTIIE
 
                         if (retorno == 1)
                         {
-                            List<string> lineNumberPorts = ExtracaoDosDados_VariosEquipamentos_ExtracaoDeNLinhas(dataRead, iLineNumbersForExtraction);
+                            List<string> listLinhas = ExtracaoDosDados_VariosEquipamentos_ExtracaoDeNLinhas(dataRead, iLineNumbersForExtraction);
 
-                            if (iComando == 0x6B && lineNumberPorts.Count == 3)
+                            if (iComando == 0x6B && listLinhas.Count == 3)
                             {
                                 // The password is rebuilt from lines 1 and 2 as high and low
                                 // bytes. For example, 4 and 210 give 4*256+210 = 1234. It is then
                                 // kept in sPasswordSave for the next change dialog.
-                                txtPassword.Text = Convert.ToInt32(Convert.ToString(Convert.ToInt16(lineNumberPorts[1]), 2).PadLeft(8, '0') + Convert.ToString(Convert.ToInt16(lineNumberPorts[2]), 2).PadLeft(8, '0'), 2).ToString();
+                                txtPassword.Text = Convert.ToInt32(Convert.ToString(Convert.ToInt16(listLinhas[1]), 2).PadLeft(8, '0') + Convert.ToString(Convert.ToInt16(listLinhas[2]), 2).PadLeft(8, '0'), 2).ToString();
                                 sPasswordSave = txtPassword.Text;
 
                                 if (mySerialPort.IsOpen)
                                     mySerialPort.Close();
 
                                 dataRead = new byte[0];
-                                lineNumberPorts.Clear();
+                                listLinhas.Clear();
 
-                                spSucess.Play();
+                                spSuccess.Play();
                                 string msgOut = mTR("TransmissaoSucesso");
                                 MessageBox.Show("     " + msgOut, mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 break;
@@ -146,11 +146,11 @@ namespace appTIIE
 
                 // Only the exact path text is matched. When SystemRoot is not C:\Windows, both
                 // counts are zero.
-                var systemDirs2 = Directory.GetDirectories(Environment.GetEnvironmentVariable("SystemRoot")).Where(s => s.Equals(@"C:\Windows\SysWOW64"));
-                var systemDirs3 = Directory.GetDirectories(Environment.GetEnvironmentVariable("SystemRoot")).Where(s => s.Equals(@"C:\Windows\System32"));
+                var sysWow64Dirs = Directory.GetDirectories(Environment.GetEnvironmentVariable("SystemRoot")).Where(s => s.Equals(@"C:\Windows\SysWOW64"));
+                var system32Dirs = Directory.GetDirectories(Environment.GetEnvironmentVariable("SystemRoot")).Where(s => s.Equals(@"C:\Windows\System32"));
 
-                contSystem32 = systemDirs3.Count();
-                contSystem64 = systemDirs2.Count();
+                contSystem32 = system32Dirs.Count();
+                contSystem64 = sysWow64Dirs.Count();
 
                 // A ClickOnce deployment shows the full four-part version. A local run shows the
                 // translated text plus the OS bitness.
@@ -782,11 +782,11 @@ namespace appTIIE
                             // The relay status is decoded as 8 bits. Bit 0 is alarm 1, bit 1 is
                             // alarm 2 and bit 2 is the fault relay. For example, 5 gives
                             // "00000101": alarm 1 and fault are enabled.
-                            string se1 = Convert.ToString(Convert.ToInt16(sBufferIn[1]), 2).PadLeft(8, '0');
+                            string sRelayBits = Convert.ToString(Convert.ToInt16(sBufferIn[1]), 2).PadLeft(8, '0');
 
-                            txtResult.Text += ("   - " + mTR("Alarme") + " 1 ").PadRight(60, '.') + ": " + ((se1.Substring(7, 1) == "1") ? mTR("Habilidado") : mTR("Desabilitado")) + Environment.NewLine;
-                            txtResult.Text += ("   - " + mTR("Alarme") + " 2 ").PadRight(60, '.') + ": " + ((se1.Substring(6, 1) == "1") ? mTR("Habilidado") : mTR("Desabilitado")) + Environment.NewLine;
-                            txtResult.Text += ("   - " + mTR("ReleFalha") + " ").PadRight(60, '.') + ": " + ((se1.Substring(5, 1) == "1") ? mTR("Habilidado") : mTR("Desabilitado")) + Environment.NewLine;
+                            txtResult.Text += ("   - " + mTR("Alarme") + " 1 ").PadRight(60, '.') + ": " + ((sRelayBits.Substring(7, 1) == "1") ? mTR("Habilidado") : mTR("Desabilitado")) + Environment.NewLine;
+                            txtResult.Text += ("   - " + mTR("Alarme") + " 2 ").PadRight(60, '.') + ": " + ((sRelayBits.Substring(6, 1) == "1") ? mTR("Habilidado") : mTR("Desabilitado")) + Environment.NewLine;
+                            txtResult.Text += ("   - " + mTR("ReleFalha") + " ").PadRight(60, '.') + ": " + ((sRelayBits.Substring(5, 1) == "1") ? mTR("Habilidado") : mTR("Desabilitado")) + Environment.NewLine;
 
                             txtResult.Text += Environment.NewLine;
 

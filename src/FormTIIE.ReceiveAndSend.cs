@@ -54,7 +54,7 @@ namespace appTIIE
                     if (Convert.ToInt16(listDataToRead04[0]) != 83)
                     {
 
-                        spWidowsError.Play();
+                        spWindowsError.Play();
                         sMsg = "     " + mTR("NaoEhPossivelContinuar") + "\n\n";
                         sMsg = sMsg + "     " + mTR("OArquivoDadosEhIncompativel") + "\n\n";
                         sMsg = sMsg + "     " + mTR("ProcureSuporteTecnico") + "\n";
@@ -76,7 +76,7 @@ namespace appTIIE
                 // version stops here with a warning.
                 if (sSoftwareVersion != "2.0" || sSoftwareVersion == null)
                 {
-                    spWidowsError.Play();
+                    spWindowsError.Play();
                     sMsg = "     " + mTR("NaoEhPossivelContinuar") + "\n\n";
                     sMsg = sMsg + "     " + mTR("OArquivoDadosEhIncompativel") + "\n\n";
                     sMsg = sMsg + "     " + mTR("ProcureSuporteTecnico") + "\n";
@@ -90,11 +90,11 @@ namespace appTIIE
                 int iCont = 0;
                 if (!Directory.Exists(readRegistry("Path") + "\\TIIE"))
                     Directory.CreateDirectory(readRegistry("Path") + "\\TIIE");
-                string iPathToTextFileRX = readRegistry("Path") + "\\TIIE\\TIIERxView.txt";
+                string sPathToTextFileRX = readRegistry("Path") + "\\TIIE\\TIIERxView.txt";
                 // The file is emptied first and then opened for appending, so it holds only this
                 // run's packets.
-                File.WriteAllText(iPathToTextFileRX, string.Empty);
-                TextWriter twRX = new StreamWriter(iPathToTextFileRX, true);
+                File.WriteAllText(sPathToTextFileRX, string.Empty);
+                TextWriter twRX = new StreamWriter(sPathToTextFileRX, true);
                 List<string> lMyListRead = new List<string>();
                 int Acum = 0;
 
@@ -212,7 +212,7 @@ namespace appTIIE
                 
                 if (sender.ToString() != "File")
                 {
-                    spSucess.Play();
+                    spSuccess.Play();
                     sMsg = mTR("TransmissaoSucessoRecebida");
                     MessageBox.Show("     " + sMsg, mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
@@ -239,7 +239,7 @@ namespace appTIIE
             fPassword.Dispose();
             // Sending continues only after the password dialog returns OK. The dialog is given the
             // last password read from the device, with length 4.
-            if (fPassword.DialogResult == DialogResult.OK) spSucess.Play(); else return;
+            if (fPassword.DialogResult == DialogResult.OK) spSuccess.Play(); else return;
 
             Cursor.Current = Cursors.WaitCursor;
             TextWriter twTX = null;
@@ -249,11 +249,11 @@ namespace appTIIE
 
                 if (!Directory.Exists(readRegistry("Path") + "\\TIIE"))
                     Directory.CreateDirectory(readRegistry("Path") + "\\TIIE");
-                String iPathToTextFileTX = readRegistry("Path") + "\\TIIE\\TIIETxView.txt";
+                String sPathToTextFileTX = readRegistry("Path") + "\\TIIE\\TIIETxView.txt";
                 // The log is truncated per run, like the RX log, and rewritten with the rows of
                 // each part as they are collected.
-                File.WriteAllText(iPathToTextFileTX, string.Empty);
-                twTX = new StreamWriter(iPathToTextFileTX, true);
+                File.WriteAllText(sPathToTextFileTX, string.Empty);
+                twTX = new StreamWriter(sPathToTextFileTX, true);
                 int iCont = 1;
 
                 listDataToRead01.Clear();
@@ -382,7 +382,7 @@ namespace appTIIE
 
                 if (!bVerifyPack.Contains(false))
                 {
-                    spSucess.Play();
+                    spSuccess.Play();
                     string sMsgSuccess = mTR("TransmissaoSucesso");
                     MessageBox.Show(sMsgSuccess, mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
@@ -458,8 +458,8 @@ namespace appTIIE
                 // Convert.ToDecimal cannot parse empty text.
                 if (txtPassword.Text == "") txtPassword.Text = "1807";
 
-                decimal dStart = Convert.ToDecimal(txtPassword.Text);
-                dtValues.Rows.Add(makeLogRecordToTX(dStart, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                decimal dPassword = Convert.ToDecimal(txtPassword.Text);
+                dtValues.Rows.Add(makeLogRecordToTX(dPassword, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
             }
 
@@ -685,7 +685,7 @@ namespace appTIIE
         }
 
         /* Reset cor dos botoes */
-        private void doResertColor()
+        private void doResetColor()
         {
             // Find searches child controls recursively, and element [0] assumes at least one match
             // for the stored button name.

@@ -78,7 +78,7 @@ namespace appTIIE
         /// </summary>
         private void makeSelectPage(int iButton, object sender, MouseEventArgs e)
         {
-            doResertColor();
+            doResetColor();
             iWhatButton = iButton;
             makeUpdateMultiPanel(sender, e);
         }

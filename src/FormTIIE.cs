@@ -169,8 +169,8 @@ namespace appTIIE
         /// Both players load their sound from resources when the form is created. Play() is
         /// asynchronous and does not block Load.
         /// </summary>
-        public System.Media.SoundPlayer spSucess = new System.Media.SoundPlayer(Resources.Windows_Exclamation);
-        public System.Media.SoundPlayer spWidowsError = new System.Media.SoundPlayer(Resources.Windows_Error);
+        public System.Media.SoundPlayer spSuccess = new System.Media.SoundPlayer(Resources.Windows_Exclamation);
+        public System.Media.SoundPlayer spWindowsError = new System.Media.SoundPlayer(Resources.Windows_Error);
 
         /// <summary>
         /// byteTX and dadosCRC are fixed at 250 entries, so a frame longer than that does not fit.
@@ -257,7 +257,7 @@ namespace appTIIE
                 // In the case of an old transmitter, the entry for the software is not available yet
                 this.sSoftwareVersion = "2.0";
             }
-            this.spSucess.Play(); // Sound file
+            this.spSuccess.Play(); // Sound file
 
             // The key is the number of decimal places and the value is the matching step. For
             // example, with 2 places the step is 0.01, so 1234 steps read 12.34. Convert.ToDecimal
