@@ -566,7 +566,7 @@ namespace appTIIE
 
                 //Verifica quando houve alterações de entrada de mais uma porta serial
                 if ((iNrPorts != SerialPort.GetPortNames().Length)
-                    || (sender.GetType() == typeof(ToolStripButton) && ((ToolStripButton)sender).Name.ToString() == "btnRX"))
+                    || (sender.GetType() == typeof(ToolStripButton) && ((ToolStripButton)sender).Name == "btnRX"))
                 {
                     //Para btnRX tem que realizar a verificacao nova das portas caso o ID nao esteja identificado. 
                     //Para o Timer apenas verificar
@@ -654,8 +654,7 @@ namespace appTIIE
                             // ports.
                             if(makeConnectionTX() == 0)
                             {
-                                string sTest = mTR("NenhumSucesso");
-                                MessageBox.Show("     " + sTest, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                MessageBox.Show("     " + mTR("NenhumSucesso"), mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 break;
                             }
 
@@ -768,9 +767,8 @@ namespace appTIIE
                         }
                         ///=========================================================
                     
-                        int iIDCom = VerificaPacote(bRetByte, 210, iNrBytes);
                         //Verifica se equipamento OK
-                        if (iIDCom == 1)
+                        if (VerificaPacote(bRetByte, 210, iNrBytes) == 1)
                         {
                             #region Codigo Pacote de ID da Serial Port
 

@@ -46,8 +46,8 @@ namespace appTIIE
                 {
                     // The buffer is cleared first so every byte after the terminator is zero. The
                     // whole buffer is sent, so leftovers from an earlier command would go out
-                    // otherwise. This requires byteTX to hold at least 250 bytes.
-                    System.Array.Clear(byteTX, 0, 250);
+                    // otherwise.
+                    System.Array.Clear(byteTX, 0, byteTX.Length);
 
                     byteTX[0] = 0xC8;   // Coloca dado de requisição no buffer de TX
                     byteTX[1] = 0x6B;
@@ -121,8 +121,7 @@ namespace appTIIE
                                 listLinhas.Clear();
 
                                 spSuccess.Play();
-                                string msgOut = mTR("TransmissaoSucesso");
-                                MessageBox.Show("     " + msgOut, mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                MessageBox.Show("     " + mTR("TransmissaoSucesso"), mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 break;
                             }
                         }
@@ -139,8 +138,7 @@ namespace appTIIE
         {
             get
             {
-                // The boolean is compared through its string form "True".
-                string numBits = (Environment.Is64BitOperatingSystem.ToString() == "True") ? "64bit" : "32bit";
+                string numBits = Environment.Is64BitOperatingSystem ? "64bit" : "32bit";
                 int contSystem32 = 0;
                 int contSystem64 = 0;
 
@@ -224,8 +222,7 @@ namespace appTIIE
             }
             catch (Exception ex)
             {
-                string msgOut = mTR("Corrompido") + ex.ToString();
-                MessageBox.Show(msgOut, mTR("Atencao"), MessageBoxButtons.OK);
+                MessageBox.Show(mTR("Corrompido") + ex.ToString(), mTR("Atencao"), MessageBoxButtons.OK);
                 return;
             }
 
@@ -266,8 +263,7 @@ namespace appTIIE
             }
             catch (Exception ex)
             {
-                string msgOut = mTR("Corrompido") + ex.ToString();
-                MessageBox.Show(msgOut, mTR("Atencao"), MessageBoxButtons.OK);
+                MessageBox.Show(mTR("Corrompido") + ex.ToString(), mTR("Atencao"), MessageBoxButtons.OK);
                 return;
             }
 
@@ -307,8 +303,7 @@ namespace appTIIE
             }
             catch (Exception ex)
             {
-                string msgOut = mTR("Corrompido") + ex.ToString();
-                MessageBox.Show(msgOut, mTR("Atencao"), MessageBoxButtons.OK);
+                MessageBox.Show(mTR("Corrompido") + ex.ToString(), mTR("Atencao"), MessageBoxButtons.OK);
                 return;
             }
 
@@ -368,8 +363,7 @@ namespace appTIIE
 
             // The date is yyMMdd in every culture: 25/03/2024 gives "240325", so the file is
             // LP240325.TII.
-            string sDia = DateTime.Now.ToString("yyMMdd");
-            SaveFiles.FileName = "LP" + sDia + ".TII";
+            SaveFiles.FileName = "LP" + DateTime.Now.ToString("yyMMdd") + ".TII";
 
             // These commands are read in this order. Their rows make up file lines 10, 11 to 15
             // and 16 to 30, which the open routine splits by position.
@@ -453,16 +447,13 @@ namespace appTIIE
             OpenFile.ReadOnlyChecked = true;
             OpenFile.ShowReadOnly = true;
 
-            DialogResult dr = OpenFile.ShowDialog();
-
-            if (dr == DialogResult.OK)
+            if (OpenFile.ShowDialog() == DialogResult.OK)
             {
                 String file = OpenFile.FileName;
 
                 if (!System.IO.File.Exists(file))
                 {
-                    string msgOut = "     " + mTR("ArquivoNaoExiste");
-                    MessageBox.Show(msgOut, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show("     " + mTR("ArquivoNaoExiste"), mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 else
                 {
@@ -508,8 +499,7 @@ namespace appTIIE
                     }
                     catch (Exception ex)
                     {
-                        string msg1 = "     " + mTR("Corrompido") + ex.ToString();
-                        MessageBox.Show(msg1, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show("     " + mTR("Corrompido") + ex.ToString(), mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
             }
@@ -725,7 +715,7 @@ namespace appTIIE
 
             int iCount = 0;
 
-            System.Array.Clear(sBufferIn, 0, 50);
+            System.Array.Clear(sBufferIn, 0, sBufferIn.Length);
 
             // Up to five attempts are made. iCount is passed to the request, so each attempt sends
             // a different value.
@@ -915,8 +905,7 @@ namespace appTIIE
                     }
                     else if (retorno != 1 && bytes != 0)
                     {
-                        string msg = mTR("NenhumSucesso");
-                        MessageBox.Show("     " + msg, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show("     " + mTR("NenhumSucesso"), mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
             }

@@ -36,7 +36,7 @@ namespace appTIIE
             {
                 // Command 2 is set before connecting. A 0 result from makeConnectionTX ends the
                 // handler before anything is read.
-                if (((ToolStripButton)sender).Name.ToString() == "btnRX")
+                if (((ToolStripButton)sender).Name == "btnRX")
                 {
                     iComando = 2;
                     iLineNumbersForExtraction = 1;
@@ -47,7 +47,7 @@ namespace appTIIE
 
             if (sender.GetType() == typeof(System.Windows.Forms.ToolStripMenuItem))
             {
-                if (((ToolStripMenuItem)sender).Name.ToString() == "miFileOpen")
+                if (((ToolStripMenuItem)sender).Name == "miFileOpen")
                 {
                     // A data file is accepted only when the first value of listDataToRead04 equals
                     // 83; otherwise the message is shown and loading stops.
@@ -130,7 +130,7 @@ namespace appTIIE
                 /* Faz a captura dos dados na indice 1 */
                 if (sSoftwareVersion == "2.0")
                 {
-                    dRx = (Decimal)Convert.ToUInt32(listDataToRead01[0]);
+                    dRx = Convert.ToUInt32(listDataToRead01[0]);
                     // Values outside the accepted range are shown as 0 and not pushed into the
                     // control.
                     dRx = (dRx >= Decimal.Zero && dRx <= 4294967294) ? dRx : Decimal.Zero;
@@ -151,10 +151,10 @@ namespace appTIIE
                     dRx = (dRx >= -10 && dRx <= 10) ? dRx : Decimal.Zero;
                     nudOffsetReadVoltage.Value = dRx;
 
-                    dRx = (Decimal)Convert.ToInt16(listDataToRead02[2]);
+                    dRx = Convert.ToInt16(listDataToRead02[2]);
                     dRx = (dRx >= Decimal.Zero && dRx <= 9999) ? dRx : Decimal.Zero;
                     nudHorimetroD.Value = dRx;
-                    dRx = (Decimal)Convert.ToUInt16(listDataToRead02[3]);
+                    dRx = Convert.ToUInt16(listDataToRead02[3]);
                     dRx = (dRx >= Decimal.Zero && dRx <= 65635) ? dRx : Decimal.Zero;
                     nudDACS.Value = dRx;
 
@@ -177,19 +177,19 @@ namespace appTIIE
                     if (Convert.ToString(Convert.ToInt32(listDataToRead03[1]), 2).PadLeft(8, '0').Substring(7, 1) == "1") rdbOnAL1SEN1.Checked = true; else rdbOffAL1SEN1.Checked = true;
                     if (Convert.ToString(Convert.ToInt32(listDataToRead03[1]), 2).PadLeft(8, '0').Substring(6, 1) == "1") rdbOnAL1SEN2.Checked = true; else rdbOffAL1SEN2.Checked = true;
 
-                    cmbReadCurrentMode.SelectedIndex = (int)Convert.ToInt16(listDataToRead03[2]);
+                    cmbReadCurrentMode.SelectedIndex = Convert.ToInt16(listDataToRead03[2]);
 
-                    dRx = (Decimal)Convert.ToInt16(listDataToRead03[3]);
+                    dRx = Convert.ToInt16(listDataToRead03[3]);
                     dRx = (dRx >= 0 && dRx <= 65635) ? dRx : Decimal.Zero;
                     nudTAD.Value = dRx;
 
-                    cmbBufferOverflow.SelectedIndex = (int)Convert.ToInt16(listDataToRead03[4]);
+                    cmbBufferOverflow.SelectedIndex = Convert.ToInt16(listDataToRead03[4]);
 
-                    nudHorimetroS.Value = (Decimal)Convert.ToInt16(listDataToRead03[5]);
-                    nudHorimetroM.Value = (Decimal)Convert.ToInt16(listDataToRead03[6]);
-                    nudHorimetroH.Value = (Decimal)Convert.ToInt16(listDataToRead03[7]);
+                    nudHorimetroS.Value = Convert.ToInt16(listDataToRead03[5]);
+                    nudHorimetroM.Value = Convert.ToInt16(listDataToRead03[6]);
+                    nudHorimetroH.Value = Convert.ToInt16(listDataToRead03[7]);
 
-                    cmbKeyOperation.SelectedIndex = (int)Convert.ToInt16(listDataToRead03[8]);
+                    cmbKeyOperation.SelectedIndex = Convert.ToInt16(listDataToRead03[8]);
 
                     nudERS.Value = Reverte_CasasDecimais(listDataToRead03[9], 0);
                     // The change handler is invoked directly so whatever it updates follows the
@@ -198,11 +198,11 @@ namespace appTIIE
 
                     if (Convert.ToString(Convert.ToInt32(listDataToRead03[10]), 2).PadLeft(8, '0').Substring(7, 1) == "0") rdbDNP.Checked = true; else rdbMDB.Checked = true;
 
-                    dRx = (Decimal)Convert.ToInt16(listDataToRead03[11]);
+                    dRx = Convert.ToInt16(listDataToRead03[11]);
                     dRx = (dRx >= 0 && dRx <= 2) ? dRx : Decimal.Zero;
                     cmbParidade.SelectedIndex = (int)dRx;
 
-                    dRx = (Decimal)Convert.ToInt16(listDataToRead03[12]);
+                    dRx = Convert.ToInt16(listDataToRead03[12]);
                     dRx = (dRx >= 0 && dRx <= 6) ? dRx : Decimal.Zero;
                     cmbVCS.SelectedIndex = (int)dRx;
                     if (Convert.ToInt16(listDataToRead03[13]) == 1) rdbPCAPOn.Checked = true; else rdbPCAPOff.Checked = true;
@@ -220,8 +220,7 @@ namespace appTIIE
             else
             {
                 /* Tratamento de mensagens de erro */
-                string sMsgError = mTR("NenhumSucesso");
-                MessageBox.Show("     " + sMsgError, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("     " + mTR("NenhumSucesso"), mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
             // The port is closed here only on paths that reach the end. The early returns above
@@ -383,13 +382,11 @@ namespace appTIIE
                 if (!bVerifyPack.Contains(false))
                 {
                     spSuccess.Play();
-                    string sMsgSuccess = mTR("TransmissaoSucesso");
-                    MessageBox.Show(sMsgSuccess, mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(mTR("TransmissaoSucesso"), mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
                 {
-                    string sMsgError = mTR("NenhumSucesso");
-                    MessageBox.Show(sMsgError, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(mTR("NenhumSucesso"), mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
 
                 twTX.Close();
@@ -397,8 +394,7 @@ namespace appTIIE
             }
             catch (Exception ex)
             {
-                string msg = "     " + mTR("Corrompido") + ex.ToString();
-                MessageBox.Show(msg, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("     " + mTR("Corrompido") + ex.ToString(), mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
             finally
@@ -458,8 +454,7 @@ namespace appTIIE
                 // Convert.ToDecimal cannot parse empty text.
                 if (txtPassword.Text == "") txtPassword.Text = "1807";
 
-                decimal dPassword = Convert.ToDecimal(txtPassword.Text);
-                dtValues.Rows.Add(makeLogRecordToTX(dPassword, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(Convert.ToDecimal(txtPassword.Text), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
             }
 
@@ -497,7 +492,7 @@ namespace appTIIE
 
                 //bit 2          
                 iPlus = 0; iDecimalPlaces = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((Decimal)cmbReadCurrentMode.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(cmbReadCurrentMode.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 //LDADel 
                 iPlus = 0; 
@@ -505,7 +500,7 @@ namespace appTIIE
 
                 //bit 3      
                 iPlus = 0; iDecimalPlaces = 0; 
-                dtValues.Rows.Add(makeLogRecordToTX((Decimal)cmbBufferOverflow.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(cmbBufferOverflow.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 //bit 7 - S
                 iPlus = 0; 
@@ -519,7 +514,7 @@ namespace appTIIE
 
                 //bit 6 
                 iPlus = 0; iDecimalPlaces = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((Decimal)cmbKeyOperation.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(cmbKeyOperation.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 //ERS 
                 iPlus = 0; 
@@ -537,12 +532,12 @@ namespace appTIIE
                 /* PAC */
                 /* bit 7 e 6 */
                 iPlus = 0; iDecimalPlaces = 0; 
-                dtValues.Rows.Add(makeLogRecordToTX((Decimal)cmbParidade.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(cmbParidade.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 /* VCS */ 
                 /* bit 7 e 6 e 5 */
                 iPlus = 0; iDecimalPlaces = 0; 
-                dtValues.Rows.Add(makeLogRecordToTX((Decimal)cmbVCS.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));              
+                dtValues.Rows.Add(makeLogRecordToTX(cmbVCS.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));              
 
                 /* PCAP */
                 ResetVariavel();
@@ -579,7 +574,7 @@ namespace appTIIE
             if (iLineNumbersForExtraction == 4) sBinaryWord = Convert.ToString(lBTX, 2).PadLeft(32, '0');
             // The ID is the 1-based position the row will have once the caller adds it, so rows
             // must be added one at a time in order.
-            newRow[0] = Convert.ToInt16(dt.Rows.Count) + 1;
+            newRow[0] = dt.Rows.Count + 1;
             newRow[1] = dValue.ToString();
             newRow[2] = iPlus1000;
             newRow[3] = iDecimalPlaces;
@@ -608,7 +603,7 @@ namespace appTIIE
             dt.Rows.Add(n++, "", "", mTR("ConfiguracaoMotor"), "");
             dt.Rows.Add(n++, "", " ", "   " + mTR("OffsetLeituraSensor"), nudOffsetReadVoltage.Value.ToString() + "°C");
             dt.Rows.Add(n++, "", " ", "   " + mTR("OffsetSaidaCorrente"), nudOffsetCurrent.Value.ToString() + "mA");
-            dt.Rows.Add(n++, "", " ", "   " + mTR("NumeroPartidasMotor"), nudStart.Value.ToString() ?? "");
+            dt.Rows.Add(n++, "", " ", "   " + mTR("NumeroPartidasMotor"), nudStart.Value.ToString());
             dt.Rows.Add(n++, "", " ", "   " + mTR("HorimetroMotor"), "");
             dt.Rows.Add(n++, "", " ", "   - " + mTR("dias"), nudHorimetroD.Value.ToString());
             dt.Rows.Add(n++, "", " ", "   - " + mTR("horas"), nudHorimetroH.Value.ToString());
@@ -621,14 +616,14 @@ namespace appTIIE
             dt.Rows.Add(n++, "", " ", "   " + mTR("LogicaAcionamentoReles"), "");
             // If neither option is checked, the text from the previous row is carried over, since
             // sDescritionValue is not cleared between rows.
-            if (Convert.ToBoolean(rdbLAR_I1AL1.Checked)) sDescritionValue = mTR("Inversa");
-            if (Convert.ToBoolean(rdbLAR_N0AL1.Checked)) sDescritionValue = mTR("Normal");
+            if (rdbLAR_I1AL1.Checked) sDescritionValue = mTR("Inversa");
+            if (rdbLAR_N0AL1.Checked) sDescritionValue = mTR("Normal");
             dt.Rows.Add(n++, "", " ", "   - " + mTR("ReleAlarme1"), sDescritionValue);
-            if (Convert.ToBoolean(rdbLAR_I1Fault.Checked)) sDescritionValue = mTR("Inversa");
-            if (Convert.ToBoolean(rdbLAR_N0Fault.Checked)) sDescritionValue = mTR("Normal");
+            if (rdbLAR_I1Fault.Checked) sDescritionValue = mTR("Inversa");
+            if (rdbLAR_N0Fault.Checked) sDescritionValue = mTR("Normal");
             dt.Rows.Add(n++, "", " ", "   - " + mTR("ReleFalha"), sDescritionValue);
-            dt.Rows.Add(n++, "", " ", "   " + mTR("DebounceAcionamentoContatoSeco"), nudDACS.Value.ToString() ?? "");
-            dt.Rows.Add(n++, "", " ", "   " + mTR("TempoAquisicaoDados"), nudTAD.Value.ToString() ?? "");
+            dt.Rows.Add(n++, "", " ", "   " + mTR("DebounceAcionamentoContatoSeco"), nudDACS.Value.ToString());
+            dt.Rows.Add(n++, "", " ", "   " + mTR("TempoAquisicaoDados"), nudTAD.Value.ToString());
 
             if (cmbReadCurrentMode.SelectedIndex == 0) sDescritionValue = mTR("LeituraCorrenteTemporizada");
             if (cmbReadCurrentMode.SelectedIndex == 1) sDescritionValue = mTR("LeituraCorrenteSemTempo");
@@ -643,38 +638,38 @@ namespace appTIIE
             dt.Rows.Add(n++, "", " ", "   " + mTR("ModoFuncionamentoChave"), sDescritionValue);
 
             dt.Rows.Add(n++, "", " ", "   " + mTR("LogicaAcionamentoContato"), "");
-            if (Convert.ToBoolean(rdbLAC_Close.Checked)) sDescritionValue = mTR("Fechar");
-            if (Convert.ToBoolean(rdbLAC_Open.Checked)) sDescritionValue = mTR("Abrir");
+            if (rdbLAC_Close.Checked) sDescritionValue = mTR("Fechar");
+            if (rdbLAC_Open.Checked) sDescritionValue = mTR("Abrir");
             dt.Rows.Add(n++, "", " ", "   - " + mTR("AcionarChave"), sDescritionValue);
             dt.Rows.Add(n++, "", " ", "", "");
 
             /* Configurações de comunicação */
             dt.Rows.Add(n++, "", "", mTR("ConfiguracaoRS485"), "");
-            dt.Rows.Add(n++, "", " ", "   " + mTR("ProtocoloComunicacao"), Convert.ToBoolean(rdbDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dt.Rows.Add(n++, "", " ", "   " + mTR("ProtocoloComunicacao"), rdbDNP.Checked ? "DNP3.0" : "MODBUS");
 
             String sDescriptionValue = "";
             // Combo index 0 means automatic, and indexes 1 to 6 map to the baud rates listed. This
             // is the same 0..6 range accepted when reading.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) sDescriptionValue = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) sDescriptionValue = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) sDescriptionValue = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) sDescriptionValue = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) sDescriptionValue = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) sDescriptionValue = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) sDescriptionValue = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) sDescriptionValue = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) sDescriptionValue = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) sDescriptionValue = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) sDescriptionValue = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) sDescriptionValue = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) sDescriptionValue = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) sDescriptionValue = "57600 bps";
             dt.Rows.Add(n++, "", " ", "   " + mTR("VelocidadeComunicacaoSerial"), sDescriptionValue);
 
             sDescriptionValue = "";
-            if (Convert.ToBoolean(rdbPCAPOn.Checked)) sDescriptionValue = mTR("Habilitado");
-            if (Convert.ToBoolean(rdbPCAPOff.Checked)) sDescriptionValue = mTR("Desabilitado");
+            if (rdbPCAPOn.Checked) sDescriptionValue = mTR("Habilitado");
+            if (rdbPCAPOff.Checked) sDescriptionValue = mTR("Desabilitado");
             dt.Rows.Add(n++, "", " ", "   " + mTR("ProtecaoContraAlteracaoParametros"), sDescriptionValue);
             dt.Rows.Add(n++, "", " ", "   " + mTR("EnderecoRedeSerial"), nudERS.Value.ToString());
 
             sDescriptionValue = "";
             // Index 0 to 2 maps to none, even, odd, matching the range check applied on read.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) sDescriptionValue = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) sDescriptionValue = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) sDescriptionValue = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) sDescriptionValue = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) sDescriptionValue = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) sDescriptionValue = mTR("Impar");
             dt.Rows.Add(n++, "", " ", "   " + mTR("ParidadeProtocoloComunicacao"), sDescriptionValue);
             dt.Rows.Add(n++, "", " ", "   " + mTR("LembreteSenha"), txtPassword.Text);
 
@@ -689,7 +684,7 @@ namespace appTIIE
         {
             // Find searches child controls recursively, and element [0] assumes at least one match
             // for the stored button name.
-            Button btnReset = this.Controls.Find(dicMenuOfButton[iWhatButton].ToString(), true)[0] as Button;
+            Button btnReset = this.Controls.Find(dicMenuOfButton[iWhatButton], true)[0] as Button;
             /* Botao ainda não visitado */
             btnReset.Size = new System.Drawing.Size(180, 40);
             btnReset.Image = Resources.ButtonBackground;

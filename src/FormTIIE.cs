@@ -260,12 +260,11 @@ namespace appTIIE
             this.spSuccess.Play(); // Sound file
 
             // The key is the number of decimal places and the value is the matching step. For
-            // example, with 2 places the step is 0.01, so 1234 steps read 12.34. Convert.ToDecimal
-            // on these doubles gives exactly 0.1, 0.01 and 0.001.
-            dicCasasDecimais.Add(0, Convert.ToDecimal(1));
-            dicCasasDecimais.Add(1, Convert.ToDecimal(0.1));
-            dicCasasDecimais.Add(2, Convert.ToDecimal(0.01));
-            dicCasasDecimais.Add(3, Convert.ToDecimal(0.001));
+            // example, with 2 places the step is 0.01, so 1234 steps read 12.34.
+            dicCasasDecimais.Add(0, 1m);
+            dicCasasDecimais.Add(1, 0.1m);
+            dicCasasDecimais.Add(2, 0.01m);
+            dicCasasDecimais.Add(3, 0.001m);
 
             // The keys follow the on-screen order from top to bottom. Key 11 is btnPage12, the
             // eleventh button at y = 531.
@@ -353,8 +352,7 @@ namespace appTIIE
             {
                 // A string is passed as sender and the event args are null, so the handler
                 // receives no control and no EventArgs on this path.
-                object objeto = "RX:SERIAL";
-                btnRX_Click(objeto, null);
+                btnRX_Click("RX:SERIAL", null);
             }
             // Open archive
             if (iModoExecucao == 0)
@@ -406,18 +404,14 @@ namespace appTIIE
                         if (this.CheckTheIdentification() == 1)
                         {
                             //Call the event of the method to fill the labels
-                            object objeto = "File";
-                            btnRX_Click(objeto, null);
+                            btnRX_Click("File", null);
                         }
                     }
                     catch { throw; }
                 }
                 catch (Exception ex)
                 {
-                    // This local sMsg hides the field of the same name, so the field is not
-                    // changed here.
-                    string sMsg = "     " + this.mTR("Corrompido") + ex.ToString();
-                    MessageBox.Show(sMsg, this.mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show("     " + this.mTR("Corrompido") + ex.ToString(), this.mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
             }
@@ -453,7 +447,7 @@ namespace appTIIE
                     sVersaoHardware = listDataToRead04[3];
                     // Throws if the serial number is not numeric or does not fit in Int32.
                     iNumeroSerie = Convert.ToInt32(listDataToRead04[4]);
-                    lblCodigoProduto.Text = listDataToRead04[5].ToString();
+                    lblCodigoProduto.Text = listDataToRead04[5];
 
                     // Resultado
                     iResult = 1;
