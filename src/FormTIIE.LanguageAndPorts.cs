@@ -754,7 +754,6 @@ namespace appTIIE
                         byte[] bRetByte = new byte[iNrBytes];
                         mySerialPort.Read(bRetByte, 0, iNrBytes);
 
-                        ///NOVA ALTERACAO: 210122
                         ///=========================================================
                         //Procura a partir do ultimo caracter em HEX 80 (128) o fim do comando na resposta
                         for (int k= 0; k< bRetByte.Length; k++)

@@ -284,7 +284,7 @@ namespace appTIIE
                     }
                     listDadosBinario.Clear();
                     /* Chama procedimento de colher dados */
-                    ColherDados_TIIE(iPart); // 1 2 3
+                    ColherDados_TIIE(iPart);
 
                     twTX.WriteLine(DateTime.Now.ToString() + " - " + "Report Package #" + iCont);
                     twTX.WriteLine("ID  ValueShow  Plus1000  DecimalPlaces  TXValue    BinaryValue");
@@ -309,20 +309,19 @@ namespace appTIIE
                     /* Na falha de algum pacote, tenta novamente até o limite de 3 tentativas */
                     for (int iTryPacket = 0; iTryPacket < 3; iTryPacket++)
                     {
-                        /* D1 montagem mensagem de envio */
+                        /* Montagem mensagem de envio */
                         /* 0 para escrever, 1 para ler */
                         iModoTransmissao = 0;
 
                         // Each attempt assembles and writes the packet again, waits iTimeOut ms,
                         // then reads whatever is buffered. A packet gets up to 3 attempts, and the
                         // first verified reply ends the retries.
-                        makesAssemblyGlobalProtocol(iModoTransmissao, iPart, dtValues, iLineNumbersForExtraction); // 1 2 3
+                        makesAssemblyGlobalProtocol(iModoTransmissao, iPart, dtValues, iLineNumbersForExtraction);
 
                         // The wait gives the device time to answer before BytesToRead is sampled.
                         // A reply arriving later is missed by this attempt.
                         System.Threading.Thread.Sleep(iTimeOut);
 
-                        /* D4.1 */
                         /* Faz a captura quantidade de bytes recebidos */
                         int iBytesReceived = mySerialPort.BytesToRead;
 
@@ -335,8 +334,7 @@ namespace appTIIE
                             /* realiza leitura dos dados recebidos da rede de comunicação */
                             mySerialPort.Read(aByteResultToCommunication, 0, iBytesReceived);
 
-                            /* D4.2 
-                             Captura os bytes validos na mensagem, todos os outros que vierem depois do STOP
+                            /* Captura os bytes validos na mensagem, todos os outros que vierem depois do STOP
                             (valor decimal=128) devem ser descartados */
                             for (int i = 0; i < aByteResultToCommunication.Length; i++)
                             {
