@@ -724,7 +724,7 @@ namespace appTIIE
                 if (DetectaIDProdutoComRetorno(iCount) != 1)
                     break;
 
-                System.Threading.Thread.Sleep(100);
+                System.Threading.Thread.Sleep(iTimeOut);
                 int bytes = mySerialPort.BytesToRead;
 
                 if (bytes != 0)
@@ -873,7 +873,7 @@ namespace appTIIE
                 if (DetectaIDProdutoComRetorno(iEscolha) != 1)
                     break;
 
-                System.Threading.Thread.Sleep(100);
+                System.Threading.Thread.Sleep(iTimeOut);
 
                 int bytes = mySerialPort.BytesToRead;
 
